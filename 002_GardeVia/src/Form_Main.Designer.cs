@@ -1127,7 +1127,7 @@ namespace GardeVia
             this.Button_Save_Data.Name = "Button_Save_Data";
             this.Button_Save_Data.Size = new Size(137, 33);
             this.Button_Save_Data.TabIndex = 13;
-            this.Button_Save_Data.Text = "Log Logic Data to CSV";
+            this.Button_Save_Data.Text = "Start Saving Data to CSV";
             this.Button_Save_Data.UseVisualStyleBackColor = false;
             this.Button_Save_Data.Click += new System.EventHandler(this.Button_Save_Data_Click);
             // 

@@ -69,6 +69,11 @@ namespace GardeVia
 
         private void Num_Delay_ValueChanged(object sender, EventArgs e)
         {
+            // As in Num_Thresh_ValueChanged: with no open unit, Resolution is still 0.
+            if (Btn_connect_unit.Text == "Connect Unit" || string.IsNullOrEmpty(Btn_connect_unit.Text))
+            {
+                return;
+            }
             int channel = (int)Num_Chan.Value;
             // Delay is floored to whole ticks of the unit's resolution, then Hist_time_shift for
             // this channel is added. Example: 1.50 ns at 1e-10 s resolution gives 15 ticks, plus a
@@ -215,9 +220,9 @@ namespace GardeVia
         private void Disp_Patterns_TextChanged(object sender, MouseEventArgs e)
         {
             int charIndex = Disp_Pattern_RTF.GetCharIndexFromPosition(e.Location);
-            // Line 0 is P01, so one is added. Clicks beyond line 63 give values above
-            // Num_pattern_select.Maximum.
-            int pattern = Disp_Pattern_RTF.GetLineFromCharIndex(charIndex) + 1;
+            // Line 0 is P01, so one is added. The clamp keeps clicks below the last row within
+            // patterns 1 to 64.
+            int pattern = MathHelper.Clamp<int>(Disp_Pattern_RTF.GetLineFromCharIndex(charIndex) + 1, 1, 64);
             Num_pattern_select.Value = pattern;
             scroll_select(0);
             set_pattern_buttons(pattern);

@@ -1,0 +1,20 @@
+using System;
+
+namespace GardeVia
+{
+    internal static class MathHelper
+    {
+        public static T Clamp<T>(T value, T min, T max) where T : IComparable<T>
+        {
+            if (value.CompareTo(min) < 0)
+            {
+                return min;
+            }
+            if (value.CompareTo(max) > 0)
+            {
+                return max;
+            }
+            return value;
+        }
+    }
+}
