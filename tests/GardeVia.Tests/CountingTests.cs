@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
@@ -73,7 +74,7 @@ namespace GardeVia.Tests
             Assert.Equal("OFF", form.Btn_FG.Text);
             Press(form.Btn_FG);
             Assert.Equal("ON", form.Btn_FG.Text);
-            Assert.Contains("SetFG(20, 3)\r\nSetFG(20, 0)", unit.ToString().Replace("\r", "").Replace("\n", "\r\n"));
+            Assert.Contains("SetFG(20, 3)" + Environment.NewLine + "SetFG(20, 0)", unit.ToString());
         }
     }
 }
