@@ -149,7 +149,8 @@ namespace TimeTag
             this.tagger = tagger;
         }
 
-        // Set by StartTimetags: the file's tags are given once, at the next read.
+        // Set by StartTimetags and cleared by StopTimetags: while set, the file's tags are given
+        // again at every read, as if the same signals arrived again before it.
         internal bool Pending { get; set; }
 
         public int ReadTags(out byte[] channels, out long[] times)
@@ -160,7 +161,6 @@ namespace TimeTag
                 times = new long[0];
                 return 0;
             }
-            Pending = false;
             tagger.GetDelayedTags(out channels, out times);
             return times.Length;
         }

@@ -6,7 +6,7 @@ namespace GardeVia.Tests
     public class CorrelationHistogramTests : WindowTest
     {
         [Fact]
-        public void The_window_shows_time_differences_of_the_two_channels_and_closing_resumes_counting()
+        public void The_window_shows_time_differences_of_the_chosen_channels_and_closing_resumes_counting()
         {
             Open("1 100\n2 103\n3 105\n1 1000\n2 1004\n1 2000\n2 2003\n1 3000\n2 3050\n");
             Connect();
@@ -21,6 +21,11 @@ namespace GardeVia.Tests
             Assert.Contains("\n    3        2 |||", report);
             Assert.Contains("\n    4        1 |||", report);
             Assert.Contains("\nabove        1 |||", report);
+
+            // A new stop channel starts a new histogram of the tags that the unit goes on sending.
+            histogramWindow.Num_stop_channel.Value = 3;
+            WaitFor(() => histogramWindow.Disp_histogram.Text.StartsWith("Average   5.00"));
+            Assert.Contains("\n    5        1 |||", histogramWindow.Disp_histogram.Text);
 
             histogramWindow.Close();
             Assert.True(form.Timer1.Enabled);
