@@ -117,12 +117,12 @@ namespace TimeTag
 
         public void StartTimetags()
         {
-            reader.Pending = true;
+            reader.Started = true;
         }
 
         public void StopTimetags()
         {
-            reader.Pending = false;
+            reader.Started = false;
         }
 
         public TimetagReader GetReader()
@@ -151,11 +151,11 @@ namespace TimeTag
 
         // Set by StartTimetags and cleared by StopTimetags: while set, the file's tags are given
         // again at every read, as if the same signals arrived again before it.
-        internal bool Pending { get; set; }
+        internal bool Started { get; set; }
 
         public int ReadTags(out byte[] channels, out long[] times)
         {
-            if (!Pending)
+            if (!Started)
             {
                 channels = new byte[0];
                 times = new long[0];
