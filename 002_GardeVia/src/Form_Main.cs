@@ -38,12 +38,13 @@ namespace GardeVia
         {
             int charIndex = Channel_Set.GetCharIndexFromPosition(e.Location);
             // Line 0 of Channel_Set is the header, so line N is channel N. The clamp keeps clicks
-            // on the header or below the last row within channels 1 to 16.
-            int channel = MathHelper.Clamp<int>(Channel_Set.GetLineFromCharIndex(charIndex), 1, 16);
+            // on the header or below the last row within the unit's channels.
+            int channel = MathHelper.Clamp<int>(Channel_Set.GetLineFromCharIndex(charIndex), 1, No_channels);
             Num_Chan.Value = channel;
             // Setting these spinners fires their ValueChanged handlers, which write delay and
-            // threshold to the unit again. Num_Delay re-adds the time shift to the stored delay.
-            Num_Delay.Value = (decimal)Ch_Delay[channel];
+            // threshold to the unit again. Num_Delay gets the stored delay less the time shift,
+            // which its handler adds again.
+            Num_Delay.Value = (decimal)(Ch_Delay[channel] - Hist_time_shift[channel] * dataModel.Resolution / 1e-09);
             Num_Thresh.Value = (decimal)Ch_Thresh[channel];
             if (Ch_Edge[channel] == 0)
             {
@@ -312,6 +313,12 @@ namespace GardeVia
             }
             else
             {
+                // A log that is being saved stays open for the next connect, with its rows written
+                // out now.
+                if (Button_Save_Data.Text.StartsWith("Saving"))
+                {
+                    CSV_file.Flush();
+                }
                 Enable_controls(false);
                 Btn_connect_unit.Text = "Connect Unit";
                 Num_unit.Enabled = true;
@@ -340,6 +347,10 @@ namespace GardeVia
             }
             if (answer == MsgBoxResult.Ok)
             {
+                if (Button_Save_Data.Text.StartsWith("Saving"))
+                {
+                    Button_Save_Data_Click(sender, e);
+                }
                 try
                 {
                     // If Close throws, the settings are left unsaved and the form still closes,
@@ -402,7 +413,7 @@ namespace GardeVia
         private void Num_Chan_ValueChanged(object sender, EventArgs e)
         {
             int channel = (int)Num_Chan.Value;
-            Num_Delay.Value = (decimal)Ch_Delay[channel];
+            Num_Delay.Value = (decimal)(Ch_Delay[channel] - Hist_time_shift[channel] * dataModel.Resolution / 1e-09);
             Num_Thresh.Value = (decimal)Ch_Thresh[channel];
             if (Ch_Edge[channel] == 0)
             {
@@ -517,7 +528,12 @@ namespace GardeVia
             {
                 settings.Setting_Thresh = new StringCollection();
                 // This runs while the controls are disabled and before any unit is opened. Calling
-                // PerformClick on a disabled button does nothing.
+                // PerformClick on a disabled button does nothing, so the loop gives each channel
+                // the threshold spinner's value.
+                for (int channel = 1; channel <= No_channels; channel++)
+                {
+                    Ch_Thresh[channel] = (double)Num_Thresh.Value;
+                }
                 Chanel_Set_All.PerformClick();
             }
             else

@@ -22,6 +22,15 @@ namespace GardeVia.Tests
             Assert.Contains("SetDelay(3, 6)", sent);
             Assert.Contains("SetInversionMask(4)", sent);
             Assert.Contains("03\t1.2\t1\t0.9375\r\n", form.Channel_Set.Text);
+
+            // A time shift of 2 ticks is added once: 2 ns is 12 ticks, plus 2 gives 14 (2.1875 ns),
+            // and switching away and back keeps it.
+            form.Hist_time_shift[3] = 2;
+            form.Num_Delay.Value = 2m;
+            form.Num_Chan.Value = 4;
+            form.Num_Chan.Value = 3;
+            Assert.Equal(1.875m, form.Num_Delay.Value);
+            Assert.Contains("03\t1.2\t1\t2.1875\r\n", form.Channel_Set.Text);
         }
 
         [Fact]

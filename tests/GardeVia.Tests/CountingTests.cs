@@ -52,8 +52,20 @@ namespace GardeVia.Tests
             Press(form.Button_Save_Data);
             Assert.StartsWith("Start", form.Button_Save_Data.Text);
 
-            string[] lines = File.ReadAllLines(csv);
+            // Disconnecting while saving writes out the rows of the log, which stays open.
+            Press(form.Button_Save_Data);
+            ticks = 0;
+            WaitFor(() => ticks >= 1);
+            Press(form.Btn_connect_unit);
+
+            string[] lines;
+            using (var reader = new StreamReader(new FileStream(csv, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+            {
+                lines = reader.ReadToEnd().TrimEnd().Split(new[] { Environment.NewLine }, StringSplitOptions.None);
+            }
             File.Delete(csv);
+            Assert.Equal(2, Array.FindAll(lines, line => line.StartsWith("Measurement")).Length);
+            Assert.Equal(lines[1].Split(',').Length, lines[lines.Length - 1].Split(',').Length);
             Assert.Contains("****", lines[0]);
             Assert.StartsWith("Measurement Interval [s],Singles 01[counts],", lines[1]);
             Assert.EndsWith("Pattern 64[counts],", lines[1]);

@@ -65,7 +65,7 @@ namespace GardeVia.Tests
             form.Num_Thresh.Value = 1;
 
             Assert.Equal(2.4, form.Ch_Delay[2]);
-            Assert.Contains("02\t0\t0\t2.4\r\n", form.Refresh_channel_display());
+            Assert.Contains("02\t0.5\t0\t2.4\r\n", form.Refresh_channel_display());
             Assert.Equal("", unit.ToString());
         }
     }
